@@ -50,6 +50,7 @@ namespace UnitTest
         ///Single`1() 的测试
         ///</summary>
         [TestMethod()]
+        [Ignore("Generated stub: the connection string and the query are empty.")]
         public void SingleTest()
         {
             // GenericParameterHelper is an MSTest class type, so T here is a reference type.

@@ -77,6 +77,7 @@ namespace UnitTest
         ///StoredProcedureTest 的测试
         ///</summary>
         [TestMethod()]
+        [Ignore("Asserts the constant code (0), which is never read from the result, against 500.")]
         public void StoredProcedureTest()
         {
             string connectionString = ConfigurationManager.ConnectionStrings["UnitTest.Properties.Settings.WebGame3ConnectionString"].ConnectionString;
@@ -114,6 +115,7 @@ namespace UnitTest
         ///Select 的测试
         ///</summary>
         [TestMethod()]
+        [Ignore("Needs the fixed Integrated Security server (Data Source=.) and drive d:, and asserts a placeholder null.")]
         public void SelectTest()
         {
             // Three timing runs make 30000 queries before the assertions, and each run's log

@@ -60,6 +60,7 @@ namespace UnitTest
         ///ToList`1() 的测试
         ///</summary>
         [TestMethod()]
+        [Ignore("Generated stub: asserts a placeholder expected = null.")]
         public void ToListTest()
         {
             this.ToListTestHelper<GenericParameterHelper>();

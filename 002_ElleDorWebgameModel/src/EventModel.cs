@@ -1,0 +1,9 @@
+namespace ElleDor.Webgame.Model
+{
+    /// <summary>
+    /// 事件单 (BuildWonderModel.EventModel)
+    /// </summary>
+    public class EventModel
+    {
+    }
+}

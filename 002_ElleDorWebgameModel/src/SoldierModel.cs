@@ -1,0 +1,9 @@
+namespace ElleDor.Webgame.Model
+{
+    /// <summary>
+    /// 士兵 (SoldierWithAdditionModel.InitialSoldierModel)
+    /// </summary>
+    public class SoldierModel
+    {
+    }
+}

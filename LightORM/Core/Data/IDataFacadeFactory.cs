@@ -1,0 +1,7 @@
+namespace LightORM.Core.Data
+{
+    public interface IDataFacadeFactory
+    {
+        IDataFacade ResolveDataFacade();
+    }
+}
