@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Linq;
 using ElleDor.Webgame.Model;
 using LightORM.Core.Data;
 
@@ -27,7 +28,7 @@ namespace Example
             Console.WriteLine(found == null ? "no grid {0}" : "found grid {0}", gridID);
 
             SqlParameter[] parameters = ParameterCache.ResolveSpParameters(connectionString, "SPTest");
-            parameters[1].Value = gridID;
+            parameters.First(p => p.ParameterName == "@GridID").Value = gridID;
             foreach (var output in dataFacade.ExecuteStoredProdedureWithResultSet("SPTest", parameters))
             {
                 Console.WriteLine("SPTest {0} = {1}", output.Key, output.Value);

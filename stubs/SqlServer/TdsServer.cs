@@ -237,10 +237,6 @@ namespace SqlServer
                         WriteError(writer, DoneProc, 2812, string.Format("Could not find stored procedure '{0}'.", name));
                         return;
                     }
-                    foreach (ProcedureParameter parameter in procedure.Parameters.Where(p => !values.ContainsKey(p.Name)))
-                    {
-                        values[parameter.Name] = DBNull.Value;
-                    }
                     results = mDatabase.Call(procedure, values, out returnStatus);
                 }
             }
