@@ -26,7 +26,7 @@ namespace SqlServer
         /// </summary>
         public byte[] Raw;
 
-        private bool IsText { get { return Token == 0xE7 || Token == 0xA7 || Token == 0xA5; } }
+        private bool IsText { get { return Token == 0xE7 || Token == 0xA7; } }
 
         private bool IsPlp { get { return IsText && Length == 0xFFFF; } }
 
@@ -51,9 +51,8 @@ namespace SqlServer
                 case "float": case "real": case "decimal": case "numeric": case "money": return Fixed(0x6D, 8);
                 case "datetime": case "date": case "smalldatetime": return Fixed(0x6F, 8);
                 case "":
-                    if (sample is long || sample is int) return Fixed(0x26, 8);
+                    if (sample is long) return Fixed(0x26, 8);
                     if (sample is double) return Fixed(0x6D, 8);
-                    if (sample is DateTime) return Fixed(0x6F, 8);
                     break;
             }
             int bytes = size.Success ? 2 * int.Parse(size.Groups[1].Value) : 0xFFFF;
@@ -66,11 +65,11 @@ namespace SqlServer
             TypeInfo type = new TypeInfo { Token = reader.ReadByte() };
             switch (type.Token)
             {
-                case 0xE7: case 0xA7: case 0xA5:
+                case 0xE7: case 0xA7:
                     type.Length = reader.ReadUInt16();
-                    reader.ReadBytes(type.Token == 0xA5 ? 0 : 5);
+                    reader.ReadBytes(5);
                     break;
-                case 0x63: case 0x23:
+                case 0x63:
                     type.Length = reader.ReadInt32();
                     reader.ReadBytes(5);
                     break;
@@ -129,9 +128,9 @@ namespace SqlServer
                     if (count == 0xFFFF) return DBNull.Value;
                     data = reader.ReadBytes(count);
                 }
-                return Token == 0xA5 ? (object)data : Text(data);
+                return Text(data);
             }
-            if (Token == 0x63 || Token == 0x23)
+            if (Token == 0x63)
             {
                 int count = reader.ReadInt32();
                 return count < 0 ? (object)DBNull.Value : Text(reader.ReadBytes(count));
@@ -145,7 +144,6 @@ namespace SqlServer
                 case 0x68: return b[0] != 0;
                 case 0x6D: return length == 4 ? BitConverter.ToSingle(b, 0) : BitConverter.ToDouble(b, 0);
                 case 0x6F: return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) / 0.3));
-                case 0x24: return new Guid(b);
                 case 0x6A: case 0x6C:
                     Array.Resize(ref b, 17);
                     return new decimal(BitConverter.ToInt32(b, 1), BitConverter.ToInt32(b, 5), BitConverter.ToInt32(b, 9), b[0] == 0, Scale);
@@ -191,7 +189,7 @@ namespace SqlServer
                     writer.Write((uint)ticks);
                     return;
             }
-            byte[] data = value as byte[] ?? (Token == 0xA7 ? mSingleByte : Encoding.Unicode).GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
+            byte[] data = (Token == 0xA7 ? mSingleByte : Encoding.Unicode).GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
             if (IsPlp)
             {
                 writer.Write((ulong)data.Length);
@@ -211,7 +209,7 @@ namespace SqlServer
 
         private string Text(byte[] data)
         {
-            return (Token == 0xA7 || Token == 0x23 ? mSingleByte : Encoding.Unicode).GetString(data);
+            return (Token == 0xA7 ? mSingleByte : Encoding.Unicode).GetString(data);
         }
     }
 }
