@@ -156,6 +156,8 @@ namespace UnitTest
         {
             // ScriptType declares Event (2) before Choose (1); the list follows the values.
             CollectionAssert.AreEqual(new[] { ScriptType.Choose, ScriptType.Event }, EnumUtil.ToList<ScriptType>());
+            // Each RankType has a value of its own, so Total is not read back as Culture.
+            CollectionAssert.AllItemsAreUnique(EnumUtil.ToList<RankType>());
         }
     }
 }

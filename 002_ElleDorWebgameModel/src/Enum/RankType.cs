@@ -7,13 +7,9 @@ namespace ElleDor.Webgame.Model.Enum
     /// </summary>
     public enum RankType
     {
-        /// <summary>
-        /// Total has the same value as Culture (3), so parsing or converting 3 cannot tell the two
-        /// names apart.
-        /// </summary>
         Army = 1,//战力
         TechNology = 2,//科技
         Culture = 3,//文化
-        Total = 3,
+        Total = 4,
     }
 }
