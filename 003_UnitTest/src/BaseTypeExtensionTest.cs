@@ -90,13 +90,12 @@ namespace UnitTest
         ///IsNullOrEmpty 的测试
         ///</summary>
         [TestMethod()]
-        [Ignore("Generated stub: expects false for a null collection, which is empty, and ends Inconclusive.")]
         public void IsNullOrEmptyTest()
         {
             // A null IDictionary goes through the static call form, the same method the extension
             // syntax reaches.
             IDictionary collection = null;
-            bool expected = false;
+            bool expected = true;
             bool actual;
             actual = BaseTypeExtension.IsNullOrEmpty(collection);
             Assert.AreEqual(expected, actual);

@@ -77,7 +77,6 @@ namespace UnitTest
         ///StoredProcedureTest 的测试
         ///</summary>
         [TestMethod()]
-        [Ignore("Asserts the constant code (0), which is never read from the result, against 500.")]
         public void StoredProcedureTest()
         {
             string connectionString = ConfigurationManager.ConnectionStrings["UnitTest.Properties.Settings.WebGame3ConnectionString"].ConnectionString;
@@ -87,6 +86,7 @@ namespace UnitTest
 
             int code = 0;
             var dict = dataFacade.ExecuteStoredProdedureWithResultSet(spName, parameters);
+            code = (int)dict["@RETURN_VALUE"];
             Assert.AreEqual(500, code);
         }
 

@@ -46,13 +46,13 @@ namespace UnitTest
         ///</summary>
         public void ToListTestHelper<T>()
         {
-            List<EnumUtilTest.BookType> expected = null;
+            List<EnumUtilTest.BookType> expected = new List<EnumUtilTest.BookType> { BookType.Science, BookType.Computer, BookType.Moive };
             List<EnumUtilTest.BookType> actual;
             // BookType is a private nested enum. It can be a type argument here only because the
             // call is made inside EnumUtilTest.
             actual = EnumUtil.ToList<EnumUtilTest.BookType>();
 
-            Assert.AreEqual(expected, actual);
+            CollectionAssert.AreEqual(expected, actual);
             Assert.Inconclusive("Verify the correctness of this test method.");
         }
 
@@ -60,7 +60,6 @@ namespace UnitTest
         ///ToList`1() 的测试
         ///</summary>
         [TestMethod()]
-        [Ignore("Generated stub: asserts a placeholder expected = null.")]
         public void ToListTest()
         {
             this.ToListTestHelper<GenericParameterHelper>();

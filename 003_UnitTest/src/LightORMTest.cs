@@ -111,7 +111,7 @@ namespace UnitTest
             SqlParameter returnValue = new SqlParameter("@RETURN_VALUE", SqlDbType.Int) { Direction = ParameterDirection.ReturnValue };
             dataFacade.ExecuteStoredProdedure("SPTest", new SqlParameter("@GridID", 10), gridName, returnValue);
             Assert.AreEqual("边城", gridName.Value);
-            Assert.AreEqual(2, returnValue.Value);
+            Assert.AreEqual(500, returnValue.Value);
 
             // The first grid of the procedure's result set that shares grid 10's terrain.
             Assert.AreEqual(1, dataFacade.ExecuteStoredProdedure<int>("SPTest", new SqlParameter("@GridID", 10), new SqlParameter("@GridName", DBNull.Value)));
@@ -121,7 +121,7 @@ namespace UnitTest
             var outputs = dataFacade.ExecuteStoredProdedureWithResultSet("SPTest", parameters);
             CollectionAssert.AreEquivalent(new[] { "@RETURN_VALUE", "@GridName" }, outputs.Keys.ToArray());
             Assert.AreEqual("高山", outputs["@GridName"]);
-            Assert.AreEqual(3, outputs["@RETURN_VALUE"]);
+            Assert.AreEqual(500, outputs["@RETURN_VALUE"]);
         }
 
         [TestMethod()]

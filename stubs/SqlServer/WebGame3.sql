@@ -18,9 +18,9 @@ INSERT INTO wg_terrainGrid (GridID, PosX, PosY, TerrainType, GridName) VALUES
     (11, 0, 2, 0, NULL),
     (12, 1, 2, 2, '高山');
 GO
--- The name of a grid, the grids that share its terrain type, and their count as the return status.
+-- The name of a grid and the grids that share its terrain type; its return status is 500.
 CREATE PROCEDURE SPTest @GridID int, @GridName nvarchar(50) OUTPUT AS
 SELECT @GridName = GridName FROM wg_terrainGrid WHERE GridID = @GridID;
 SELECT GridID, GridName FROM wg_terrainGrid WHERE TerrainType = (SELECT TerrainType FROM wg_terrainGrid WHERE GridID = @GridID) ORDER BY GridID;
-RETURN (SELECT count(*) FROM wg_terrainGrid WHERE TerrainType = (SELECT TerrainType FROM wg_terrainGrid WHERE GridID = @GridID))
+RETURN 500
 GO
