@@ -134,10 +134,8 @@ namespace UnitTest
             // The same query and model type run three times, so repeated mapping of one type is
             // exercised.
             actual = dataFacade.Select<TerrainGridModel>(query, parameters);
-            string cost = "";
 
             actual = dataFacade.Select<TerrainGridModel>(query, parameters);
-            cost = "OK";
             actual = dataFacade.Select<TerrainGridModel>(query, parameters);
 
 
